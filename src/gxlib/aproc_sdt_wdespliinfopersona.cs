@@ -25,6 +25,94 @@ namespace GeneXus.Programs
 			};
 		}
 
+		public void getResults( int cursor ,
+		                        FieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((String[]) buf[0])[0] = rslt.getVarchar(1) ;
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((String[]) buf[2])[0] = rslt.getVarchar(2) ;
+					((bool[]) buf[3])[0] = rslt.wasNull(2);
+					((bool[]) buf[4])[0] = rslt.getBool(3) ;
+					((bool[]) buf[5])[0] = rslt.wasNull(3);
+					((String[]) buf[6])[0] = rslt.getVarchar(4) ;
+					((bool[]) buf[7])[0] = rslt.wasNull(4);
+					((String[]) buf[8])[0] = rslt.getVarchar(5) ;
+					((bool[]) buf[9])[0] = rslt.wasNull(5);
+					((String[]) buf[10])[0] = rslt.getVarchar(6) ;
+					((bool[]) buf[11])[0] = rslt.wasNull(6);
+					((long[]) buf[12])[0] = rslt.getLong(7) ;
+					((String[]) buf[13])[0] = rslt.getVarchar(8) ;
+					((bool[]) buf[14])[0] = rslt.wasNull(8);
+					((long[]) buf[15])[0] = rslt.getLong(9) ;
+					((String[]) buf[16])[0] = rslt.getVarchar(10) ;
+					((int[]) buf[17])[0] = rslt.getInt(11) ;
+					((String[]) buf[18])[0] = rslt.getVarchar(12) ;
+					((long[]) buf[19])[0] = rslt.getLong(13) ;
+					((String[]) buf[20])[0] = rslt.getVarchar(14) ;
+					((bool[]) buf[21])[0] = rslt.getBool(15) ;
+					((long[]) buf[22])[0] = rslt.getLong(16) ;
+					((bool[]) buf[23])[0] = rslt.wasNull(16);
+					((long[]) buf[24])[0] = rslt.getLong(17) ;
+					((bool[]) buf[25])[0] = rslt.wasNull(17);
+					((long[]) buf[26])[0] = rslt.getLong(18) ;
+					((bool[]) buf[27])[0] = rslt.wasNull(18);
+					((long[]) buf[28])[0] = rslt.getLong(19) ;
+					((bool[]) buf[29])[0] = rslt.wasNull(19);
+					((long[]) buf[30])[0] = rslt.getLong(20) ;
+					((bool[]) buf[31])[0] = rslt.wasNull(20);
+					((long[]) buf[32])[0] = rslt.getLong(21) ;
+					((bool[]) buf[33])[0] = rslt.wasNull(21);
+					((long[]) buf[34])[0] = rslt.getLong(22) ;
+					((bool[]) buf[35])[0] = rslt.wasNull(22);
+					((long[]) buf[36])[0] = rslt.getLong(23) ;
+					((bool[]) buf[37])[0] = rslt.wasNull(23);
+					((long[]) buf[38])[0] = rslt.getLong(24) ;
+					((bool[]) buf[39])[0] = rslt.wasNull(24);
+					((long[]) buf[40])[0] = rslt.getLong(25) ;
+					((bool[]) buf[41])[0] = rslt.wasNull(25);
+					((long[]) buf[42])[0] = rslt.getLong(26) ;
+					((bool[]) buf[43])[0] = rslt.wasNull(26);
+					((long[]) buf[44])[0] = rslt.getLong(27) ;
+					((bool[]) buf[45])[0] = rslt.wasNull(27);
+					((long[]) buf[46])[0] = rslt.getLong(28) ;
+					((bool[]) buf[47])[0] = rslt.wasNull(28);
+					((long[]) buf[48])[0] = rslt.getLong(29) ;
+					((bool[]) buf[49])[0] = rslt.wasNull(29);
+					((DateTime[]) buf[50])[0] = rslt.getGXDate(30) ;
+					((DateTime[]) buf[51])[0] = rslt.getGXDate(31) ;
+					((decimal[]) buf[52])[0] = rslt.getDecimal(32) ;
+					((decimal[]) buf[53])[0] = rslt.getDecimal(33) ;
+					((decimal[]) buf[54])[0] = rslt.getDecimal(34) ;
+					((decimal[]) buf[55])[0] = rslt.getDecimal(35) ;
+					((decimal[]) buf[56])[0] = rslt.getDecimal(36) ;
+					((long[]) buf[57])[0] = rslt.getLong(37) ;
+					((String[]) buf[58])[0] = rslt.getVarchar(38) ;
+					((String[]) buf[59])[0] = rslt.getVarchar(39) ;
+					((String[]) buf[60])[0] = rslt.getVarchar(40) ;
+					((decimal[]) buf[61])[0] = rslt.getDecimal(41) ;
+					((decimal[]) buf[62])[0] = rslt.getDecimal(42) ;
+					((decimal[]) buf[63])[0] = rslt.getDecimal(43) ;
+					((decimal[]) buf[64])[0] = rslt.getDecimal(44) ;
+					((decimal[]) buf[65])[0] = rslt.getDecimal(45) ;
+					((decimal[]) buf[66])[0] = rslt.getDecimal(46) ;
+					((String[]) buf[67])[0] = rslt.getVarchar(47) ;
+					return;
+				case 1 :
+				case 2 :
+				case 3 :
+				case 4 :
+				case 5 :
+				case 6 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((long[]) buf[1])[0] = rslt.getLong(2) ;
+					return;
+			}
+		}
+
 		private static CursorDef[] def;
 
 		private void cursorDefinitions( )
