@@ -38,13 +38,13 @@ public class PersonaListingTests
 			INSERT INTO WizardLugar VALUES (1, 5, 'Monterrey');
 			INSERT INTO WizardCentroCostos VALUES (1, 6, 'CC Norte');
 			INSERT INTO WizardNomina VALUES (1, 2, 'Quincenal', 1);
-			INSERT INTO WizardGrupoPago VALUES (1, 1, 'Grupo uno');
+			INSERT INTO WizardGrupoPago VALUES (1, 7, 'Grupo siete');
 			INSERT INTO WizardPersona (WizardId, WizardPersonaId, WizardPersonaNombre) VALUES (0, 1, 'Cero');
 			INSERT INTO WizardPersona (WizardId, WizardPersonaId, WizardPersonaNombre, WizardPersonaDepWizId, WizardPersonaDepId) VALUES (1, 3, 'Sin relaciones', 1, 9);
 			INSERT INTO WizardPersona (WizardId, WizardPersonaId, WizardPersonaRFC, WizardPersonaNumEmpleado, WizardPersonaNSS, WizardPersonaNombre, WizardPersonaSindicalizado,
 				WizardPersonaDepWizId, WizardPersonaDepId, WizardPersonaPuestoWizId, WizardPersonaPuestoId, WizardPersonaLugWizId, WizardPersonaLugarId, WizardPersonaCCostoWizId, WizardPersonaCCostoId,
 				WizardPersonaNominaWizId, WizardPersonaNominaId, WizardPersonaGruPagoWizId, WizardPersonaGruPagoId, WizardPersonaSueldoInicioRelLa, WizardPersonaSueldoExento, WizardPersonaRFCEmisor)
-				VALUES (1, 2, 'AAA010101AAA', 42, 12345678901, 'Ana', 1, 1, 3, 1, 4, 1, 5, 1, 6, 1, 2, 1, 1, '2020-01-15', 1234.56, 'EMI010101AAA');" );
+				VALUES (1, 2, 'AAA010101AAA', 42, 12345678901, 'Ana', 1, 1, 3, 1, 4, 1, 5, 1, 6, 1, 2, 1, 7, '2020-01-15', 1234.56, 'EMI010101AAA');" );
 
 		GXBaseCollection<SdtSDT_WDespliInfoPersona_SDT_WDespliInfoPersonaItem> list = ListFromLoadedContext( );
 
@@ -58,7 +58,7 @@ public class PersonaListingTests
 		Assert.Equal( new DateTime( 2020, 1, 15 ), ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasueldoiniciorella );
 		Assert.Equal( 1234.56m, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasueldoexento );
 		Assert.Equal( "EMI010101AAA", ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonarfcemisor );
-		Assert.Equal( new[] { "Ventas", "Gerente", "Monterrey", "CC Norte", "Quincenal", "Grupo uno" }, new[] { ana.gxTpr_Sdt_wdespliinfopersonaitem_wizarddepnombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardpuestonombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardlugarnombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardcentrocostonombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardnominadesc, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardgrupopagodesc } );
+		Assert.Equal( new[] { "Ventas", "Gerente", "Monterrey", "CC Norte", "Quincenal", "Grupo siete" }, new[] { ana.gxTpr_Sdt_wdespliinfopersonaitem_wizarddepnombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardpuestonombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardlugarnombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardcentrocostonombre, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardnominadesc, ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardgrupopagodesc } );
 		Assert.True( ana.gxTpr_Sdt_wdespliinfopersonaitem_wizardnominasindicalizado );
 
 		SdtSDT_WDespliInfoPersona_SDT_WDespliInfoPersonaItem unrelated = list[1];

@@ -402,8 +402,9 @@ namespace GeneXus.Programs {
 				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasindicatowizid = A199WizardPersonaSindicatoWizId;
 				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasindicatoid = A200WizardPersonaSindicatoId;
 				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonagrupagowizid = A201WizardPersonaGruPagoWizId;
+				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonagrupagoid = A202WizardPersonaGruPagoId;
 				/* Using cursor P00308 */
-				pr_default.execute(6, new Object[] {A18WizardId, AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonagrupagowizid});
+				pr_default.execute(6, new Object[] {A18WizardId, AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonagrupagoid});
 				while ( (pr_default.getStatus(6) != 101) )
 				{
 					A206WizardGrupoPagoId = P00308_A206WizardGrupoPagoId[0];
@@ -411,7 +412,6 @@ namespace GeneXus.Programs {
 					pr_default.readNext(6);
 				}
 				pr_default.close(6);
-				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonagrupagoid = A202WizardPersonaGruPagoId;
 				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasueldoiniciorella = A225WizardPersonaSueldoInicioRelLa;
 				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasueldofechafinpag = A222WizardPersonaSueldoFechaFinPag;
 				AV9SDT_WDespliInfoPersonaItem.gxTpr_Sdt_wdespliinfopersonaitem_wizardpersonasueldoexento = A221WizardPersonaSueldoExento;
