@@ -178,32 +178,29 @@ namespace GeneXus.Programs {
 		public aproc_sdt_wdespliinfopersona( )
 		{
 			context = new GxContext( ) ;
-			IGxContext gxTv_aproc_sdt_wdespliinfopersona_context_NES = context;
-			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(gxTv_aproc_sdt_wdespliinfopersona_context_NES);
-			dsSPModelo = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("SPModelo");
-			dsTEST = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("TEST");
-			dsBovedaFiscal = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("BovedaFiscal");
-			dsDataStore3 = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("DataStore3");
-			dsDataStore2 = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("DataStore2");
-			dsAzureBovedaF = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("AzureBovedaF");
-			dsDatosExternos = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("DatosExternos");
-			dsDefault = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("Default");
+			DataStoreUtil.LoadDataStores(context);
+			dsSPModelo = context.GetDataStore("SPModelo");
+			dsTEST = context.GetDataStore("TEST");
+			dsBovedaFiscal = context.GetDataStore("BovedaFiscal");
+			dsDataStore3 = context.GetDataStore("DataStore3");
+			dsDataStore2 = context.GetDataStore("DataStore2");
+			dsAzureBovedaF = context.GetDataStore("AzureBovedaF");
+			dsDatosExternos = context.GetDataStore("DatosExternos");
+			dsDefault = context.GetDataStore("Default");
 			IsMain = true;
 		}
 		public aproc_sdt_wdespliinfopersona( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
-			IGxContext gxTv_aproc_sdt_wdespliinfopersona_context = context;
-			IGxContext gxTv_aproc_sdt_wdespliinfopersona_context_NES = gxTv_aproc_sdt_wdespliinfopersona_context;
-			dsSPModelo = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("SPModelo");
-			dsTEST = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("TEST");
-			dsBovedaFiscal = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("BovedaFiscal");
-			dsDataStore3 = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("DataStore3");
-			dsDataStore2 = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("DataStore2");
-			dsAzureBovedaF = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("AzureBovedaF");
-			dsDatosExternos = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("DatosExternos");
-			dsDefault = gxTv_aproc_sdt_wdespliinfopersona_context_NES.GetDataStore("Default");
+			dsSPModelo = context.GetDataStore("SPModelo");
+			dsTEST = context.GetDataStore("TEST");
+			dsBovedaFiscal = context.GetDataStore("BovedaFiscal");
+			dsDataStore3 = context.GetDataStore("DataStore3");
+			dsDataStore2 = context.GetDataStore("DataStore2");
+			dsAzureBovedaF = context.GetDataStore("AzureBovedaF");
+			dsDatosExternos = context.GetDataStore("DatosExternos");
+			dsDefault = context.GetDataStore("Default");
 		}
 		public void release( )
 		{
