@@ -529,8 +529,8 @@ namespace GeneXus.Programs {
 			A115WizardPersonaRFC = "";
 			A117WizardPersonaCURP = "";
 			A134WizardPersonaNombre = "";
-			A225WizardPersonaSueldoInicioRelLa = (DateTime)(DateTime.MinValue);
-			A222WizardPersonaSueldoFechaFinPag = (DateTime)(DateTime.MinValue);
+			A225WizardPersonaSueldoInicioRelLa = DateTime.MinValue;
+			A222WizardPersonaSueldoFechaFinPag = DateTime.MinValue;
 			A215WizardPersonaDatoNombres = "";
 			A214WizardPersonaDatoApPaterno = "";
 			A213WizardPersonaDatoApMaterno = "";
